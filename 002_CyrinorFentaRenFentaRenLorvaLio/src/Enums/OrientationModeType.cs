@@ -1,0 +1,15 @@
+using System;
+namespace Cyrinor.FentaRen.FentaRen.LorvaLio.Enums {
+	/// <summary>
+	/// Definition for ENUM: 
+	/// </summary>
+	[Serializable]
+	public enum OrientationModeType {
+		/// <summary>
+		/// Numbered from 1.
+		/// </summary>
+		Portrait = 1,
+		Landscape = 2,
+		Both = 3,
+	} // Enum
+} // namespace
