@@ -4,7 +4,7 @@ using UnityEngine;
 
 namespace ApiBase.Helpers
 {
-	public class JsonHelper
+	public static class JsonHelper
 	{
 		/// <summary>
 		/// False both when the field is absent and when it holds JSON null. None of the getters
@@ -134,27 +134,27 @@ namespace ApiBase.Helpers
 			return TimeSpan.FromTicks((long)json.n);
 		}
 
-		public static bool format (bool value)
+		public static bool format (this bool value)
 		{
 			return value;
 		}
 		
-		public static int format (int value)
+		public static int format (this int value)
 		{
 			return value;
 		}
 		
-		public static string format (string value)
+		public static string format (this string value)
 		{
 			return value;
 		}
 		
-		public static long format (long value)
+		public static long format (this long value)
 		{
 			return value;
 		}
 		
-		public static double format(double value)
+		public static double format(this double value)
 		{
 			return value;
 		}
@@ -163,7 +163,7 @@ namespace ApiBase.Helpers
 		/// The constraint cannot require an enum, so this is checked at runtime. The value is
 		/// written as its integer.
 		/// </summary>
-		public static int format<T>(T value) where T : struct, IConvertible
+		public static int format<T>(this T value) where T : struct, IConvertible
 		{
 			if (!typeof(T).IsEnum){
 				throw new ArgumentException("T must be an enumerated type");
@@ -171,29 +171,29 @@ namespace ApiBase.Helpers
 			return Convert.ToInt32(value);
 		}
 		
-		public static string format(byte[] value)
+		public static string format(this byte[] value)
 		{
 			return Convert.ToBase64String(value);
 		}
 		
-		public static string format(DateTimeOffset value)
+		public static string format(this DateTimeOffset value)
 		{
 			// Seven fractional digits keep full tick precision, and zzz appends the offset as
 			// +hh:mm.
 			return value.ToString("yyyy-MM-ddTHH:mm:ss.fffffffzzz");
 		}
 		
-		public static string format(Guid value)
+		public static string format(this Guid value)
 		{
 			return value.ToString();
 		}
 		
-		public static long format(TimeSpan value)
+		public static long format(this TimeSpan value)
 		{
 			return value.Ticks;
 		}
 		
-		public static JSONObject format(List<long> values)
+		public static JSONObject format(this List<long> values)
 		{
 			JSONObject obj = new JSONObject(JSONObject.Type.ARRAY);
 			
