@@ -24,7 +24,7 @@ namespace Tests
 				{"daysToKeep":7,"downloadMode":2,"minimumDownloadSize":2048,"experiences":[1,2],
 				 "appIdentifier":"app","apiKey":"key","aREngine":{"aREngine":2,"key":"vk"},
 				 "extraData":{"data":"{}","dataType":1,"indexes":[{"name":"city","multiple":true}]},
-				 "experienceSets":[{"ExperienceIds":[1,2]}],
+				 "experienceSets":[{"ExperienceIds":[1,2]}],"experienceGroupSets":[{"ExperienceGroupIds":[5,6]}],
 				 "deviceConfiguration":{"deviceId":"0f8fad5b-d9cb-469f-a165-70867728950e","appVersion":"1.0"},
 				 "loadBundlesOnDemand":false}
 				""";
@@ -42,6 +42,7 @@ namespace Tests
 			Assert.Equal("city", setup.ExtraData.Indexes[0].Name);
 			Assert.True(setup.ExtraData.Indexes[0].Multiple);
 			Assert.Equal(new List<long> { 1, 2 }, setup.ExperienceSets[0].ExperienceIds);
+			Assert.Equal(new List<long> { 5, 6 }, Assert.Single(setup.ExperienceGroupSets).ExperienceGroupIds);
 			Assert.Equal(new Guid("0f8fad5b-d9cb-469f-a165-70867728950e"), setup.DeviceConfiguration.DeviceId);
 			Assert.False(setup.LoadBundlesOnDemand);
 		}

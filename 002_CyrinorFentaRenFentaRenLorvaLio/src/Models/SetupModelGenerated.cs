@@ -52,7 +52,7 @@ namespace Cyrinor.FentaRen.FentaRen.LorvaLio.Models {
         private AREngineConfigurationModel _AREngine;
         private ExtraDataConfigurationModel _ExtraData;
         private List<ExperienceSetModel> _ExperienceSets;
-        private List<ExperienceSetModel> _ExperienceGroupSets;
+        private List<ExperienceGroupSetModel> _ExperienceGroupSets;
         private DeviceConfigurationModel _DeviceConfiguration;
         /// <summary>
         /// Defaults to true, but FromJson reads this key unconditionally, so a parsed instance
@@ -204,7 +204,7 @@ namespace Cyrinor.FentaRen.FentaRen.LorvaLio.Models {
             }
         }
         
-        public virtual List<ExperienceSetModel> ExperienceGroupSets {
+        public virtual List<ExperienceGroupSetModel> ExperienceGroupSets {
             get {
                 return this._ExperienceGroupSets;
             }
@@ -282,12 +282,12 @@ namespace Cyrinor.FentaRen.FentaRen.LorvaLio.Models {
                     this.ExperienceSets.Add(new ExperienceSetModel(_JsonArray.list[i]));
                 }
             }
-            // Uses the same element type as experienceSets, stored under a separate key.
+            // Each entry holds experience group ids, read by ExperienceGroupSetModel.
             if (JsonHelper.HasField(json, JSON_EXPERIENCE_GROUP_SETS)) {
                 JSONObject _JsonArray = json.GetField(JSON_EXPERIENCE_GROUP_SETS);
-                this.ExperienceGroupSets = new System.Collections.Generic.List<ExperienceSetModel>();
+                this.ExperienceGroupSets = new System.Collections.Generic.List<ExperienceGroupSetModel>();
                 for (int i = 0; (i < _JsonArray.list.Count); i++) {
-                    this.ExperienceGroupSets.Add(new ExperienceSetModel(_JsonArray.list[i]));
+                    this.ExperienceGroupSets.Add(new ExperienceGroupSetModel(_JsonArray.list[i]));
                 }
             }
             if (JsonHelper.HasField(json, JSON_DEVICE_CONFIGURATION)) {
