@@ -23,6 +23,7 @@ public abstract class LorvaLioGenerated : ServiceApiBase
 /// </summary>
 protected const string OPERATION_GETEXPERIENCES = "GetExperiences";
 protected const string OPERATION_GETCHANNELGROUP = "GetChannelGroup";
+protected const string OPERATION_GETCHANNELGROUPID = "GetChannelGroupId";
 
 public virtual GetExperiencesServiceResponse GetExperiences(GetExperiencesServiceRequest req) {
 return HttpCall<GetExperiencesServiceResponse>( OPERATION_GETEXPERIENCES, req );
@@ -48,6 +49,15 @@ return HttpCallAsync<GetChannelGroupServiceResponse>( OPERATION_GETCHANNELGROUP,
 }
 public virtual ThreadedHttpCall<GetChannelGroupServiceResponse> GetChannelGroupThreaded(GetChannelGroupServiceRequest req) {
 return HttpCallThreaded<GetChannelGroupServiceResponse>( OPERATION_GETCHANNELGROUP, req );
+}
+public virtual GetChannelGroupIdServiceResponse GetChannelGroupId(GetChannelGroupIdServiceRequest req) {
+return HttpCall<GetChannelGroupIdServiceResponse>( OPERATION_GETCHANNELGROUPID, req );
+}
+public virtual IEnumerator GetChannelGroupIdAsync( GetChannelGroupIdServiceRequest req, System.Action<GetChannelGroupIdServiceResponse> responseCallback ) {
+return HttpCallAsync<GetChannelGroupIdServiceResponse>( OPERATION_GETCHANNELGROUPID, req, responseCallback );
+}
+public virtual ThreadedHttpCall<GetChannelGroupIdServiceResponse> GetChannelGroupIdThreaded(GetChannelGroupIdServiceRequest req) {
+return HttpCallThreaded<GetChannelGroupIdServiceResponse>( OPERATION_GETCHANNELGROUPID, req );
 }
 }
 }
