@@ -24,7 +24,7 @@ namespace Tests
 				{"daysToKeep":7,"downloadMode":2,"minimumDownloadSize":2048,"experiences":[1,2],
 				 "appIdentifier":"app","apiKey":"key","aREngine":{"aREngine":2,"key":"vk"},
 				 "extraData":{"data":"{}","dataType":1,"indexes":[{"name":"city","multiple":true}]},
-				 "experienceSets":[{"ExperienceIds":[1,2]}],"experienceGroupSets":[{"ExperienceGroupIds":[5,6]}],
+				 "experienceSets":[{"ExperienceIds":[1,2,16777217]}],"experienceGroupSets":[{"ExperienceGroupIds":[5,6,16777217]}],
 				 "deviceConfiguration":{"deviceId":"0f8fad5b-d9cb-469f-a165-70867728950e","appVersion":"1.0"},
 				 "loadBundlesOnDemand":false}
 				""";
@@ -41,8 +41,8 @@ namespace Tests
 			Assert.Equal(ExtraDataType.JSONObject, setup.ExtraData.DataType);
 			Assert.Equal("city", setup.ExtraData.Indexes[0].Name);
 			Assert.True(setup.ExtraData.Indexes[0].Multiple);
-			Assert.Equal(new List<long> { 1, 2 }, setup.ExperienceSets[0].ExperienceIds);
-			Assert.Equal(new List<long> { 5, 6 }, Assert.Single(setup.ExperienceGroupSets).ExperienceGroupIds);
+			Assert.Equal(new List<long> { 1, 2, 16777217 }, setup.ExperienceSets[0].ExperienceIds);
+			Assert.Equal(new List<long> { 5, 6, 16777217 }, Assert.Single(setup.ExperienceGroupSets).ExperienceGroupIds);
 			Assert.Equal(new Guid("0f8fad5b-d9cb-469f-a165-70867728950e"), setup.DeviceConfiguration.DeviceId);
 			Assert.False(setup.LoadBundlesOnDemand);
 		}
@@ -113,6 +113,14 @@ namespace Tests
 			Assert.Equal(8, group.Id);
 			Assert.Equal(ExperienceGroupPricingType.FixedPrice, group.GroupPricingType);
 			Assert.Equal(1.99, group.FixedPriceValue);
+
+			// Ids past float's exact range (2^24) come back unrounded.
+			string experienceGroups = """[{"Id":9,"MCIds":[16777217],"Experiences":[{"Id":1,"ExperienceActivationType":2,"MCIds":[16777217]}]}]""";
+			ExperienceGroupSDKModel experienceGroup = ExperienceGroupSDKModel.FromJsonArray(Written(ExperienceGroupSDKModel.ToJsonArray(
+				ExperienceGroupSDKModel.FromJsonArray(new JSONObject(experienceGroups)))))[0];
+
+			Assert.Equal(new List<long> { 16777217 }, experienceGroup.MCIds);
+			Assert.Equal(new List<long> { 16777217 }, experienceGroup.Experiences[0].MCIds);
 		}
 	}
 }

@@ -58,7 +58,7 @@ namespace Cyrinor.FentaRen.FentaRen.LorvaLio.Models
                 // Each id is appended in list order, and duplicates are kept.
                 for(var _i = 0; _i < ExperienceGroupIds.Count; _i++)
                 {
-                    _experienceGroupIds.Add((float) ExperienceGroupIds[_i]);
+                    _experienceGroupIds.Add(ExperienceGroupIds[_i]);
                 }
                 json.AddField(JSON_EXPERIENCE_GROUP_IDS, _experienceGroupIds);
             }

@@ -168,7 +168,7 @@ namespace Cyrinor.FentaRen.FentaRen.LorvaLio.Models
                 var _mCIds = new JSONObject();
                 for(var _i = 0; _i < MCIds.Count; _i++)
                 {
-                    _mCIds.Add((float) MCIds[_i]);
+                    _mCIds.Add(MCIds[_i]);
                 }
                 json.AddField(JSON_M_C_IDS, _mCIds);
             }

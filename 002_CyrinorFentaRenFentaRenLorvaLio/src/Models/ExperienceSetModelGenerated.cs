@@ -56,7 +56,7 @@ namespace Cyrinor.FentaRen.FentaRen.LorvaLio.Models
                 var _experienceIds = new JSONObject();
                 for(var _i = 0; _i < ExperienceIds.Count; _i++)
                 {
-                    _experienceIds.Add((float) ExperienceIds[_i]);
+                    _experienceIds.Add(ExperienceIds[_i]);
                 }
                 json.AddField(JSON_EXPERIENCE_IDS, _experienceIds);
             }
